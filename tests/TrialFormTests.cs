@@ -16,7 +16,7 @@ public class TrialFormTests
             Assert.Equal(
                 new[] { "Выход", "Триал", "Ввести ключ", "Купить", "Если у вас уже есть ключ", "Вы можете приобрести ключ", "Версия не зарегистрирована" },
                 form.Controls.Cast<Control>().Select(c => c.Text));
-            Assert.Equal(16, form.Icon.Width);
+            Assert.NotSame(new Form().Icon, form.Icon);
         }
     }
 
