@@ -33,9 +33,11 @@ public class TrialFormTests
     [Fact]
     public void ExitEndsTheProgram()
     {
-        Process program = StartProgram();
-        Xdotool("mousemove 100 100 key Tab Tab Tab space");
-        Assert.True(program.WaitForExit(10000));
+        using (Process program = StartProgram())
+        {
+            Xdotool("mousemove 100 100 key Tab Tab Tab space");
+            Assert.True(program.WaitForExit(10000));
+        }
     }
 
     [Fact]
@@ -43,12 +45,14 @@ public class TrialFormTests
     {
         string keyFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "key.txt");
         File.Delete(keyFile);
-        Process program = StartProgram();
-        Xdotool("mousemove 100 100 key Tab space");
-        Xdotool("search --sync --onlyvisible --name ^OK$");
-        Xdotool("type KEY-1234-abcd");
-        Xdotool("key Return");
-        Assert.True(program.WaitForExit(10000));
+        using (Process program = StartProgram())
+        {
+            Xdotool("mousemove 100 100 key Tab space");
+            Xdotool("search --sync --onlyvisible --name ^OK$");
+            Xdotool("type KEY-1234-abcd");
+            Xdotool("key Return");
+            Assert.True(program.WaitForExit(10000));
+        }
         Assert.Equal("KEY-1234-abcd", File.ReadAllText(keyFile));
     }
 
